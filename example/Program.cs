@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Diagnostics;
 using Bralerio.Shared.VMGold;
+using Infragistics.Win.UltraWinGrid;
 
 namespace Example
 {
@@ -33,6 +34,15 @@ namespace Example
             Console.WriteLine("ExecuteProcess(\"uname\", \"-s\"):");
             utils.ExecuteProcess("uname", "-s", ".", ProcessWindowStyle.Normal, true);
 
+            DataTable table = new DataTable();
+            table.Columns.Add("Code").Caption = "Item Code";
+            table.Columns.Add("Name");
+            table.Rows.Add("G01", "Gold coin");
+            table.Rows.Add("S01", "Silver bar");
+            UltraGrid grid = new UltraGrid();
+            grid.DataSource = table;
+            Console.WriteLine("OpenInExcel:");
+            new BaseExportExcel().OpenInExcel(grid);
         }
     }
 }
