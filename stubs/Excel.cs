@@ -11,7 +11,6 @@ namespace Microsoft.Office.Interop.Excel
     public class Application
     {
         private readonly Workbooks workbooks = new Workbooks();
-        private bool visible;
 
         public Workbooks Workbooks
         {
@@ -23,12 +22,10 @@ namespace Microsoft.Office.Interop.Excel
         /// </summary>
         public bool Visible
         {
-            get { return visible; }
             set
             {
-                visible = value;
-                if( visible && workbooks.Last != null )
-                    workbooks.Last.ActiveSheet.Show(Console.Out);
+                if( value && workbooks.Last != null )
+                    workbooks.Last.ActiveSheet.Show();
             }
         }
     }
@@ -63,10 +60,10 @@ namespace Microsoft.Office.Interop.Excel
             get { return cells; }
         }
 
-        internal void Show(System.IO.TextWriter output)
+        internal void Show()
         {
-            int lastColumn = cells.Values.Count == 0 ? 0 : cells.Values.Keys.Max(key => key.Item2);
-            int lastRow = cells.Values.Count == 0 ? 0 : cells.Values.Keys.Max(key => key.Item1);
+            int lastColumn = cells.Values.Keys.Select(key => key.Item2).DefaultIfEmpty().Max();
+            int lastRow = cells.Values.Keys.Select(key => key.Item1).DefaultIfEmpty().Max();
 
             for( int row = 1; row <= lastRow; row++ )
             {
@@ -77,7 +74,7 @@ namespace Microsoft.Office.Interop.Excel
                     cells.Values.TryGetValue(Tuple.Create(row, column), out value);
                     line[column - 1] = Convert.ToString(value);
                 }
-                output.WriteLine(string.Join("\t", line));
+                Console.WriteLine(string.Join("\t", line));
             }
         }
     }

@@ -12,7 +12,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public readonly UltraGridLayout DisplayLayout = new UltraGridLayout();
         public readonly RowsCollection Rows = new RowsCollection();
-        private object dataSource;
 
         /// <summary>
         /// A DataTable fills band 0 with a column for each DataColumn (its name as key, its caption
@@ -20,10 +19,8 @@ namespace Infragistics.Win.UltraWinGrid
         /// </summary>
         public object DataSource
         {
-            get { return dataSource; }
             set
             {
-                dataSource = value;
                 UltraGridBand band = new UltraGridBand();
                 Rows.Clear();
                 DataTable table = value as DataTable;

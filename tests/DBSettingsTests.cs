@@ -1,4 +1,3 @@
-using Bralerio.Shared.VMGold;
 using Xunit;
 
 namespace Bralerio.Shared.VMGold.Tests

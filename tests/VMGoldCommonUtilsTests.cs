@@ -1,7 +1,6 @@
 using System.Data;
 using System.Diagnostics;
 using System.IO;
-using Bralerio.Shared.VMGold;
 using Xunit;
 
 namespace Bralerio.Shared.VMGold.Tests
