@@ -105,6 +105,7 @@ namespace Bralerio.Shared.VMGold
         {
             Process process = null;
             ProcessStartInfo procInfo = null;
+            bool started = false;
 
             try
             {
@@ -119,12 +120,12 @@ namespace Bralerio.Shared.VMGold
                 procInfo.UseShellExecute = true;
                 procInfo.WindowStyle = windowStyle;
                 process.StartInfo = procInfo;
-                // Start can return false when the shell reuses an existing process; in that case
-                // HasExited would throw below.
-                process.Start();
+                // Start returns false when the shell hands the file to a process that is already
+                // running; there is then no process to wait for.
+                started = process.Start();
                 // Pumps messages once so the UI repaints after the launch.
                 Application.DoEvents();
-                if( waitForExit )
+                if( waitForExit && started )
                 {
                     // Busy-waits while pumping messages so the form stays responsive; this keeps
                     // one CPU core busy until the child exits.
