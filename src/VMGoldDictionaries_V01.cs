@@ -1,5 +1,3 @@
-using Bralerio.Shared.VMGold;
-
 namespace Bralerio.Shared.VMGold
 {
     #region common
@@ -163,7 +161,7 @@ namespace Bralerio.Shared.VMGold
         /// <summary>
         /// Returns the holiday dates that fall on a member's birthday or wedding date.
         /// </summary>
-        GetHolidayListByDate = 153,/* to get the list of holiday dates for member's birthday and wedding dates */
+        GetHolidayListByDate = 153,
         NSERegisteredCustomerActive = 154,
         InsuranceCompany= 156,
         
