@@ -70,8 +70,8 @@ namespace Bralerio.Shared.VMGold
         {
             string filePath = ConfigurationManager.AppSettings["ConfigFilePath"];
             DataSet cfgDs = null;
-            // With ConfigFilePath unset, the concatenation yields a path relative to the working
-            // directory, "\DataConfig.xml".
+            // With ConfigFilePath unset, the concatenation yields "\DataConfig.xml", at the root of
+            // the current drive.
             string file = filePath + "\\DataConfig.xml";
             DataRow[] rows = null;
 
